@@ -1,0 +1,28 @@
+using UnityEngine;
+
+public class mapDistanceCalculation : MonoBehaviour
+{
+    public Transform home;
+
+    private void Start()
+    {
+
+    }
+
+    private void Update()
+    {
+
+    }
+    /// <summary>
+    /// Not a Unity message, so nothing here calls it; the null check skips logging when no home is
+    /// assigned.
+    /// </summary>
+    void Example()
+    {
+        if (home)
+        {
+            float dist = Vector3.Distance(home.position, transform.position);
+            print("Distance to other: " + dist);
+        }
+    }
+}
