@@ -11,10 +11,10 @@ public class mapDistanceCalculation : MonoBehaviour
 
     private void Update()
     {
-
+        Example();
     }
     /// <summary>
-    /// Not a Unity message, so nothing here calls it; the null check skips logging when no home is
+    /// Not a Unity message, so Update calls it each frame; the null check skips logging when no home is
     /// assigned.
     /// </summary>
     void Example()

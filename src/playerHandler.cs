@@ -18,12 +18,11 @@ public class playerHandler : MonoBehaviour
     {
         agent.SetDestination(currentPosition);
         
-        // Picks a new waypoint only once the agent reports zero distance left; Random.Range
-        // excludes 3, so only the first three entries are used.
+        // Picks a new waypoint only once the agent reports zero distance left.
         if (agent.remainingDistance == 0)
         {
             
-            int j = Random.Range(0, 3);
+            int j = Random.Range(0, randomPoint.Length);
             currentPosition = randomPoint[j].transform.position;
         }
     }
