@@ -18,8 +18,8 @@ public class playerHandler : MonoBehaviour
     {
         agent.SetDestination(currentPosition);
         
-        // Picks a new waypoint only once the agent reports zero distance left.
-        if (agent.remainingDistance == 0)
+        // Picks a new waypoint once the agent has arrived.
+        if (agent.remainingDistance <= agent.stoppingDistance)
         {
             
             int j = Random.Range(0, randomPoint.Length);

@@ -33,11 +33,11 @@ public class GameObject
 
 public static class Random { public static int Range(int min, int max) => System.Random.Shared.Next(min, max); }
 
-// No mesh: each call, one a frame, moves the agent a unit straight at the target, exactly onto it
-// within a unit; remainingDistance is the distance left, 0 on arrival.
+// No mesh: each call, one a frame, moves the agent a unit at the target, exactly onto it
+// within a unit; remainingDistance is what is left, 0 on arrival.
 public class NavMeshAgent : Component
 {
-    public float remainingDistance;
+    public float remainingDistance, stoppingDistance;
     public void SetDestination(Vector3 target)
     {
         float distance = Vector3.Distance(transform.position, target);
