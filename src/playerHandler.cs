@@ -22,8 +22,7 @@ public class playerHandler : MonoBehaviour
         if (agent.remainingDistance <= agent.stoppingDistance)
         {
             
-            int j = Random.Range(0, randomPoint.Length);
-            currentPosition = randomPoint[j].transform.position;
+            currentPosition = randomPoint[Random.Range(0, randomPoint.Length)].transform.position;
         }
     }
 }
