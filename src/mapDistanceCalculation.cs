@@ -11,13 +11,13 @@ public class mapDistanceCalculation : MonoBehaviour
 
     private void Update()
     {
-        Example();
+        LogDistanceToHome();
     }
     /// <summary>
     /// Not a Unity message, so Update calls it each frame; the null check skips logging when no home is
     /// assigned.
     /// </summary>
-    void Example()
+    void LogDistanceToHome()
     {
         if (home)
         {
