@@ -1,4 +1,4 @@
-// Plays the scripts in one scene, as the editor would, for as many frames as the first argument says.
+// Plays the scripts in one scene for as many frames as the first argument says.
 using UnityEngine;
 
 Transform At(float x, float z)
@@ -17,7 +17,8 @@ child.AddComponent<PlayerChildHandler>().destination = player.transform;
 child.AddComponent<mapDistanceCalculation>().home = player.transform;
 player.SendMessage("Start");
 child.SendMessage("Start");
-for (int frame = 0; frame < int.Parse(args[0]); frame++)
+var frames = int.Parse(args[0]);
+for (int frame = 0; frame < frames; frame++)
 {
     player.SendMessage("Update");
     child.SendMessage("Update");
